@@ -86,7 +86,7 @@ void drop_sessions(void)
 const char *sess_peer(unsigned iSessId)
 {
     Sess *s = find(iSessId);
-    return s ? s->uri : NULL;
+    return s && s->state < ST_ENDED ? s->uri : NULL;
 }
 
 /* Places a call: needs the login. A call to the own URI makes the joined incoming session. */
@@ -210,7 +210,7 @@ int Lantebex_SessTerm(unsigned iSessId, unsigned iReason)
 }
 
 /* A session in the given state, or NULL. */
-static Sess *in(unsigned iSessId, int iState)
+static Sess *in_state(unsigned iSessId, int iState)
 {
     Sess *s = find(iSessId);
     return s && s->state == iState ? s : NULL;
@@ -218,7 +218,7 @@ static Sess *in(unsigned iSessId, int iState)
 
 static int hold(unsigned iSessId, int bHold)
 {
-    Sess *s = in(iSessId, ST_TALKING), *p = s ? find(s->peer) : NULL;
+    Sess *s = in_state(iSessId, ST_TALKING), *p = s ? find(s->peer) : NULL;
     if (!s || s->hold == bHold) {
         post(bHold ? "HoldFailed" : "UnHoldFailed", bHold ? cb.holdFailed : cb.unHoldFailed, "u", iSessId);
         return 1;
@@ -237,7 +237,7 @@ int Lantebex_SessHasHeld(unsigned iSessId) { Sess *s = find(iSessId), *p = s ? f
 
 int Lantebex_SessUpdate(unsigned iSessId, int bAudio, int bVideo)
 {
-    Sess *s = in(iSessId, ST_TALKING), *p = s ? find(s->peer) : NULL;
+    Sess *s = in_state(iSessId, ST_TALKING), *p = s ? find(s->peer) : NULL;
     int a, v;
     if (!s)
         return 1;
@@ -259,7 +259,7 @@ int Lantebex_SessUpdate(unsigned iSessId, int bAudio, int bVideo)
 
 int Lantebex_SessUpdateRsp(unsigned iSessId, int bAudio, int bVideo)
 {
-    Sess *s = in(iSessId, ST_TALKING);
+    Sess *s = in_state(iSessId, ST_TALKING);
     if (!s)
         return 1;
     s->audio = bAudio;
@@ -280,7 +280,7 @@ static int leave(Sess *s, int iState)
 int Lantebex_SessUTrsf(unsigned iSessId, const char *pcUri) { (void)pcUri; return leave(find(iSessId), ST_TALKING); }
 int Lantebex_SessATrsf(unsigned iSessId, unsigned iTrsfSess) { return find(iTrsfSess) ? leave(find(iSessId), ST_TALKING) : 1; }
 int Lantebex_SessDiv(unsigned iSessId, const char *pcUri) { (void)pcUri; return leave(find(iSessId), ST_INCOMING); }
-int Lantebex_SessDtmf(unsigned iSessId, unsigned iDtmfType) { (void)iDtmfType; return in(iSessId, ST_TALKING) ? 0 : 1; }
+int Lantebex_SessDtmf(unsigned iSessId, unsigned iDtmfType) { (void)iDtmfType; return in_state(iSessId, ST_TALKING) ? 0 : 1; }
 
 int Lantebex_SessInfo(unsigned iSessId, const char *pcInfo)
 {

@@ -56,16 +56,10 @@ static void deliver(Evnt *e)
         ((FnU)e->fn)(a[0]);
     else if (!strcmp(k, "uu"))
         ((void (*)(unsigned, unsigned))e->fn)(a[0], a[1]);
-    else if (!strcmp(k, "uuu"))
-        ((void (*)(unsigned, unsigned, unsigned))e->fn)(a[0], a[1], a[2]);
-    else if (!strcmp(k, "uuuu"))
-        ((void (*)(unsigned, unsigned, unsigned, unsigned))e->fn)(a[0], a[1], a[2], a[3]);
     else if (!strcmp(k, "us"))
         ((void (*)(unsigned, const char *))e->fn)(a[0], (char *)a[1]);
     else if (!strcmp(k, "usu"))
         ((void (*)(unsigned, const char *, unsigned))e->fn)(a[0], (char *)a[1], a[2]);
-    else if (!strcmp(k, "uus"))
-        ((void (*)(unsigned, unsigned, const char *))e->fn)(a[0], a[1], (char *)a[2]);
     else if (!strcmp(k, "ssss"))
         ((void (*)(const char *, const char *, const char *, const char *))e->fn)(
             (char *)a[0], (char *)a[1], (char *)a[2], (char *)a[3]);

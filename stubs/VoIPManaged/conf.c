@@ -72,7 +72,7 @@ unsigned Lantebex_ConfGetAvailableConfId(void)
 }
 
 /* Connects a conference in one of two states. */
-static int connect(unsigned iConfId, unsigned zCookie, int iState, int iOther)
+static int setup(unsigned iConfId, unsigned zCookie, int iState, int iOther)
 {
     Conf *c = find(iConfId);
     if (!c || (c->state != iState && c->state != iOther))
@@ -83,8 +83,8 @@ static int connect(unsigned iConfId, unsigned zCookie, int iState, int iOther)
     return 0;
 }
 
-int Lantebex_ConfSetup(unsigned iConfId, unsigned zCookie) { return connect(iConfId, zCookie, ST_IDLE, ST_IDLE); }
-int Lantebex_ConfAcpt(unsigned iConfId, unsigned zCookie) { return connect(iConfId, zCookie, ST_INCOMING, ST_ALERTED); }
+int Lantebex_ConfSetup(unsigned iConfId, unsigned zCookie) { return setup(iConfId, zCookie, ST_IDLE, ST_IDLE); }
+int Lantebex_ConfAcpt(unsigned iConfId, unsigned zCookie) { return setup(iConfId, zCookie, ST_INCOMING, ST_ALERTED); }
 
 int Lantebex_ConfJoin(unsigned iConfId, unsigned zCookie, const char *pcUri, int bVideo)
 {
@@ -93,7 +93,7 @@ int Lantebex_ConfJoin(unsigned iConfId, unsigned zCookie, const char *pcUri, int
         return 1;
     putstr(c->uri, pcUri);
     c->video = bVideo;
-    return connect(iConfId, zCookie, ST_IDLE, ST_IDLE);
+    return setup(iConfId, zCookie, ST_IDLE, ST_IDLE);
 }
 
 int Lantebex_ConfAlert(unsigned iConfId, unsigned zCookie)

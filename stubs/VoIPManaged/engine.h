@@ -194,6 +194,7 @@ int Lantebex_CallDbGetVideoResolution(unsigned *piWidth, unsigned *piHeight);
 /* Sessions (call.c) and conferences (conf.c), dropped by Lantebex_CliDestroy. */
 HIDDEN void drop_sessions(void);
 HIDDEN void drop_confs(void);
+/* The peer URI of a session that has not ended, or NULL. */
 HIDDEN const char *sess_peer(unsigned iSessId);
 int Lantebex_SessTerm(unsigned iSessId, unsigned iReason);
 
