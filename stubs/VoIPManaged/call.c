@@ -612,30 +612,20 @@ static int rec(unsigned iSessId, const char *pcFileName)
     return s ? putstr(s->file, pcFileName) : 1;
 }
 
-static int rec_global(char *dst, const char *pcFileName) { return putstr(dst, pcFileName); }
-
-static int stop_global(char *dst, const char *pcName)
-{
-    if (!*dst || (pcName && strcmp(dst, pcName)))
-        return 1;
-    *dst = 0;
-    return 0;
-}
-
-int Lantebex_SessRecMicStart(const char *pcFileName, unsigned char t) { (void)t; return rec_global(file, pcFileName); }
-int Lantebex_SessRecMicStop(void) { return stop_global(file, NULL); }
-int Lantebex_SessRecCallStart(const char *pcFileName, unsigned char t) { (void)t; return rec_global(file, pcFileName); }
-int Lantebex_SessRecCallStop(void) { return stop_global(file, NULL); }
-int Lantebex_SessSndStartPlay(const char *pcFileName, unsigned char t, int bOnce) { (void)t, (void)bOnce; return rec_global(file, pcFileName); }
-int Lantebex_SessSndStopPlay(void) { return stop_global(file, NULL); }
-int Lantebex_SessFilePlayAsCamera(const char *pcFileName, unsigned a, unsigned c) { (void)a, (void)c; return rec_global(file, pcFileName); }
-int Lantebex_SessFilePlayStop(const char *pcFileName) { return stop_global(file, pcFileName); }
-int Lantebex_SessRecCaptStop(const char *pcCaptureId) { return stop_global(capture, pcCaptureId); }
+int Lantebex_SessRecMicStart(const char *pcFileName, unsigned char t) { (void)t; return putstr(file, pcFileName); }
+int Lantebex_SessRecMicStop(void) { return unputstr(file, NULL); }
+int Lantebex_SessRecCallStart(const char *pcFileName, unsigned char t) { (void)t; return putstr(file, pcFileName); }
+int Lantebex_SessRecCallStop(void) { return unputstr(file, NULL); }
+int Lantebex_SessSndStartPlay(const char *pcFileName, unsigned char t, int bOnce) { (void)t, (void)bOnce; return putstr(file, pcFileName); }
+int Lantebex_SessSndStopPlay(void) { return unputstr(file, NULL); }
+int Lantebex_SessFilePlayAsCamera(const char *pcFileName, unsigned a, unsigned c) { (void)a, (void)c; return putstr(file, pcFileName); }
+int Lantebex_SessFilePlayStop(const char *pcFileName) { return unputstr(file, pcFileName); }
+int Lantebex_SessRecCaptStop(const char *pcCaptureId) { return unputstr(capture, pcCaptureId); }
 
 int Lantebex_SessFileRecCaptStart(const char *pcCaptureId, const char *pcFileName, unsigned char t, unsigned w, unsigned h, unsigned char a)
 {
     (void)pcFileName, (void)t, (void)w, (void)h, (void)a;
-    return rec_global(capture, pcCaptureId);
+    return putstr(capture, pcCaptureId);
 }
 
 int Lantebex_SessRecSetQuality(unsigned iFps, unsigned char ucQuality, unsigned char ucFileType)

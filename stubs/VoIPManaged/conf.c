@@ -342,9 +342,9 @@ static int rec(unsigned iConfId, const char *pcFileName)
 }
 
 int Lantebex_ConfRecMicStart(const char *pcFileName, unsigned char t) { (void)t; return putstr(file, pcFileName); }
-int Lantebex_ConfRecMicStop(void) { return *file ? putstr(file, "") : 1; }
+int Lantebex_ConfRecMicStop(void) { return unputstr(file, NULL); }
 int Lantebex_ConfFilePlayAsCamera(const char *pcFileName, unsigned a, unsigned n) { (void)a, (void)n; return putstr(file, pcFileName); }
-int Lantebex_ConfFilePlayStop(const char *pcFileName) { return *file && pcFileName && !strcmp(file, pcFileName) ? putstr(file, "") : 1; }
+int Lantebex_ConfFilePlayStop(const char *pcFileName) { return unputstr(file, pcFileName); }
 int Lantebex_ConfRecPlayoutStart(unsigned iConfId, const char *f, unsigned char t) { (void)t; return rec(iConfId, f); }
 int Lantebex_ConfRecPlayoutStop(unsigned iConfId) { return rec(iConfId, ""); }
 int Lantebex_ConfSndStartSend(unsigned iConfId, const char *f, unsigned char t, int l, int m) { (void)t, (void)l, (void)m; return rec(iConfId, f); }

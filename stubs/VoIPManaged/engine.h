@@ -169,6 +169,8 @@ enum { PARTP_PENDING, PARTP_DIALINGIN, PARTP_DIALINGOUT, PARTP_ALERTING, PARTP_C
 HIDDEN char *dupstr(const char *s);
 /* Copies s into a settings string of STRLEN bytes; returns 0. */
 HIDDEN int putstr(char *dst, const char *s);
+/* Clears a string that is set (and equals s, unless s is NULL); returns 0, or 1 when it was not. */
+HIDDEN int unputstr(char *dst, const char *s);
 /* The user part of a SIP or tel URI, written into out (STRLEN bytes). */
 HIDDEN const char *uri_user(const char *uri, char *out);
 

@@ -93,6 +93,14 @@ int putstr(char *dst, const char *s)
     return 0;
 }
 
+int unputstr(char *dst, const char *s)
+{
+    if (!*dst || (s && strcmp(dst, s)))
+        return 1;
+    *dst = 0;
+    return 0;
+}
+
 /* LantebexCliCfg: the two capability masks. */
 unsigned Lantebex_CliCfgGetRegCap(void) { return CliCfg.regCap; }
 int Lantebex_CliCfgSetRegCap(unsigned iCapOpt) { CliCfg.regCap |= iCapOpt; return 0; }
