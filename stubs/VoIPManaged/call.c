@@ -90,66 +90,78 @@ const char *sess_peer(unsigned iSessId)
 }
 
 /* Places a call: needs the login. A call to the own URI makes the joined incoming session. */
-static unsigned call(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, int bSend, int bRecv)
+static Sess *place(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, int bSend, int bRecv)
 {
-    char user[STRLEN], self[STRLEN], *name;
-    Sess *out, *in = NULL;
+    char user[STRLEN], *self;
+    Sess *out, *in;
+    int own;
     if (cli_reg_state() != LANTEBEX_REG_STATE_REGED || !pcUri || !*pcUri)
-        return 0;
-    name = Lantebex_CliDbGetUserName();
-    snprintf(self, sizeof self, "%s", name);
-    free(name);
+        return NULL;
     if (!(out = make(pcUri, zCookie, bAudio, bVideo, ST_OUTGOING)))
-        return 0;
+        return NULL;
     out->send = bSend;
     out->recv = bRecv;
-    if (!strcmp(uri_user(pcUri, user), self) && (in = make(pcUri, 0, bAudio, bVideo, ST_INCOMING))) {
+    self = Lantebex_CliDbGetUserName();
+    own = !strcmp(uri_user(pcUri, user), self);
+    free(self);
+    if (own && (in = make(pcUri, 0, bAudio, bVideo, ST_INCOMING))) {
         in->peer = out->id;
         out->peer = in->id;
         snprintf(in->callId, STRLEN, "%s", out->callId);
     } else
         out->state = ST_ALERTED;
-    post("Outgoing", cb.outgoing, "u", out->id);
-    if (in)
-        post("Incoming", cb.incoming, "u", in->id);
+    return out;
+}
+
+/* Tells the program of a placed call: Outgoing, then Incoming on the joined session or Alerted. */
+static unsigned ring(Sess *out)
+{
+    unsigned id, peer;
+    if (!out)
+        return 0;
+    id = out->id;
+    peer = out->peer;
+    post("Outgoing", cb.outgoing, "u", id);
+    if (peer)
+        post("Incoming", cb.incoming, "u", peer);
     else
-        post("Alerted", cb.alerted, "uu", out->id, 0);
-    return out->id;
+        post("Alerted", cb.alerted, "uu", id, 0);
+    return id;
 }
 
 unsigned Lantebex_SessCall(const char *pcUri, unsigned zCookie, int bAudio, int bVideo)
 {
-    return call(pcUri, zCookie, bAudio, bVideo, 1, 1);
+    return ring(place(pcUri, zCookie, bAudio, bVideo, 1, 1));
 }
 
 unsigned Lantebex_SessCallX(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, int bSend, int bRecv)
 {
-    return call(pcUri, zCookie, bAudio, bVideo, bSend, bRecv);
+    return ring(place(pcUri, zCookie, bAudio, bVideo, bSend, bRecv));
 }
 
 unsigned Lantebex_SessRadioCall(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, unsigned iServInfoType, unsigned iTermType)
 {
-    unsigned id = call(pcUri, zCookie, bAudio, bVideo, 1, 1);
+    Sess *s = place(pcUri, zCookie, bAudio, bVideo, 1, 1);
     (void)iTermType;
-    if (id)
-        find(id)->servInfo = iServInfoType;
-    return id;
+    if (s)
+        s->servInfo = iServInfoType;
+    return ring(s);
 }
 
 unsigned Lantebex_SessContinue(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, const char *pcCallId, const char *pcLocalTag)
 {
-    unsigned id = call(pcUri, zCookie, bAudio, bVideo, 1, 1);
-    if (id && pcCallId && *pcCallId)
-        putstr(find(id)->callId, pcCallId);
-    if (id && pcLocalTag && *pcLocalTag)
-        putstr(find(id)->localTag, pcLocalTag);
-    return id;
+    Sess *s = place(pcUri, zCookie, bAudio, bVideo, 1, 1);
+    if (s && pcCallId && *pcCallId)
+        putstr(s->callId, pcCallId);
+    if (s && pcLocalTag && *pcLocalTag)
+        putstr(s->localTag, pcLocalTag);
+    return ring(s);
 }
 
 unsigned Lantebex_SessPickUp(const char *pcUri, const char *pcReplaceInfo, unsigned zCookie, int bAudio, int bVideo)
 {
     (void)pcReplaceInfo;
-    return call(pcUri, zCookie, bAudio, bVideo, 1, 1);
+    return ring(place(pcUri, zCookie, bAudio, bVideo, 1, 1));
 }
 
 int Lantebex_SessAlert(unsigned iSessId, unsigned zCookie, unsigned iType, int bReliable)
