@@ -89,22 +89,26 @@ const char *sess_peer(unsigned iSessId)
     return s && s->state < ST_ENDED ? s->uri : NULL;
 }
 
+/* Whether a URI names the logged-in user: its user part is the CliDb user name. */
+static int own(const char *pcUri)
+{
+    char user[STRLEN], *self = Lantebex_CliDbGetUserName();
+    int ret = !strcmp(uri_user(pcUri, user), self);
+    free(self);
+    return ret;
+}
+
 /* Places a call: needs the login. A call to the own URI makes the joined incoming session. */
 static Sess *place(const char *pcUri, unsigned zCookie, int bAudio, int bVideo, int bSend, int bRecv)
 {
-    char user[STRLEN], *self;
     Sess *out, *in;
-    int own;
     if (cli_reg_state() != LANTEBEX_REG_STATE_REGED || !pcUri || !*pcUri)
         return NULL;
     if (!(out = make(pcUri, zCookie, bAudio, bVideo, ST_OUTGOING)))
         return NULL;
     out->send = bSend;
     out->recv = bRecv;
-    self = Lantebex_CliDbGetUserName();
-    own = !strcmp(uri_user(pcUri, user), self);
-    free(self);
-    if (own && (in = make(pcUri, 0, bAudio, bVideo, ST_INCOMING))) {
+    if (own(pcUri) && (in = make(pcUri, 0, bAudio, bVideo, ST_INCOMING))) {
         in->peer = out->id;
         out->peer = in->id;
         snprintf(in->callId, STRLEN, "%s", out->callId);
@@ -315,14 +319,9 @@ int Lantebex_SessInfoByType(unsigned iSessId, const char *pcInfo, unsigned char 
 
 int Lantebex_SessInfoXExt(const char *pcUri, const char *pcInfo, const char *pcMTypeExt, const char *pcMSubTypeExt)
 {
-    char user[STRLEN], *self;
-    int own;
     if (cli_reg_state() != LANTEBEX_REG_STATE_REGED)
         return 1;
-    self = Lantebex_CliDbGetUserName();
-    own = !strcmp(uri_user(pcUri, user), self);
-    free(self);
-    if (own)
+    if (own(pcUri))
         post("InfoX", cb.infoX, "ssss", pcUri, pcInfo, pcMTypeExt, pcMSubTypeExt);
     return 0;
 }

@@ -37,6 +37,15 @@ static struct {
     char dir[STRLEN];
 } cli;
 
+/* Frees an event with the strings it holds. */
+static void discard(Evnt *e)
+{
+    for (int i = 0; e->shape[i]; i++)
+        if (e->shape[i] == 's')
+            free((char *)e->a[i]);
+    free(e);
+}
+
 /* Runs an event's handler, after a line naming it for the Print handler; then frees it. */
 static void deliver(Evnt *e)
 {
@@ -63,10 +72,7 @@ static void deliver(Evnt *e)
     else if (!strcmp(k, "ssss"))
         ((void (*)(const char *, const char *, const char *, const char *))e->fn)(
             (char *)a[0], (char *)a[1], (char *)a[2], (char *)a[3]);
-    for (int i = 0; k[i]; i++)
-        if (k[i] == 's')
-            free((char *)a[i]);
-    free(e);
+    discard(e);
 }
 
 /* Hands an event to its handler: at once, or, with an Evnt handler set, when the program drives
@@ -113,10 +119,7 @@ void drop_events(void)
     while (queue) {
         Evnt *e = queue;
         queue = e->next;
-        for (int i = 0; e->shape[i]; i++)
-            if (e->shape[i] == 's')
-                free((char *)e->a[i]);
-        free(e);
+        discard(e);
     }
 }
 
