@@ -5,6 +5,7 @@
  * each is read twice here, once for the store's fields and once for its entry points.
  * Settings last for the process.
  */
+#include <arpa/inet.h>
 #include "engine.h"
 
 typedef int I;
@@ -143,6 +144,13 @@ char *Lantebex_CliDbGetSSOWhiteAddrType(unsigned iIndex) { return dupstr(iIndex 
 int Lantebex_CliDbSetSSOWhiteAddrType(const char *pcServAddrType, unsigned iIndex) { return iIndex < 8 ? putstr(CliDb.ssoType[iIndex], pcServAddrType) : 1; }
 
 /* Settings whose getter and setter differ in name or type. */
+/* The address that Lantebex_CliDbSetLocalIp stored, as a number in the byte order of Lantebex_CliDetLclIp. */
+unsigned Lantebex_CliDbGetLocalIpX(void)
+{
+    struct in_addr a;
+    return inet_pton(AF_INET, CliDb.fLocalIp, &a) == 1 ? ntohl(a.s_addr) : 0;
+}
+
 int Lantebex_CliDbSetpcAsServPort(unsigned short wPort) { CliDb.fPcAsServPort = wPort; return 0; }
 short Lantebex_CliDbGetStgTunnelProxySrvPort(void) { return (short)CliDb.stgTunnelProxyPort; }
 int Lantebex_CliDbSetStgTunnelProxySrvPort(unsigned short wPort) { CliDb.stgTunnelProxyPort = wPort; return 0; }

@@ -83,6 +83,8 @@ namespace JalteVik.Tests
             Assert.Equal(5061u, LantebexCliDb.Lantebex_CliDbGetSipServPortX(1, (byte)EN_LANTEBEX_TPT_TYPE.EN_LANTEBEX_TPT_TLS));
             Assert.Equal(0u, LantebexCliDb.Lantebex_CliDbGetSipServPortX(0, (byte)EN_LANTEBEX_TPT_TYPE.EN_LANTEBEX_TPT_TLS));
             Assert.Equal("/tmp/key.pem", LantebexCliDb.Lantebex_CliDbGetTlsCliPrvKeyFile());
+            LantebexCliDb.Lantebex_CliDbSetLocalIp("192.168.1.20");
+            Assert.Equal(0xC0A80114u, LantebexCliDb.Lantebex_CliDbGetLocalIpX());
         }
 
         [Fact]
