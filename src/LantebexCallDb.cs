@@ -319,8 +319,7 @@ namespace JalteVik
         /// </summary>
         public static string Lantebex_CallDbGetSuptAudioCodec(uint iIndex)
         {
-            string text = LantebexCallDbPINVOKE.Lantebex_CallDbGetSuptAudioCodec(iIndex);
-            return text;
+            return LantebexCallDbPINVOKE.Lantebex_CallDbGetSuptAudioCodec(iIndex);
         }
 
         public static uint Lantebex_CallDbGetAudioCodecCount()
@@ -397,8 +396,7 @@ namespace JalteVik
         /// </summary>
         public static string Lantebex_CallDbGetSuptVideoCodec(uint iIndex)
         {
-            string text = LantebexCallDbPINVOKE.Lantebex_CallDbGetSuptVideoCodec(iIndex);
-            return text;
+            return LantebexCallDbPINVOKE.Lantebex_CallDbGetSuptVideoCodec(iIndex);
         }
 
         public static uint Lantebex_CallDbGetVideoCodecCount()

@@ -135,8 +135,7 @@ public class LantebexProvDb {
   /// content.
   /// </summary>
   public static int Lantebex_ProvDbGetExtnParm(string pcName, out string ppcParm) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParm(pcName, out ppcParm);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParm(pcName, out ppcParm);
   }
 
   /// <summary>
@@ -144,18 +143,15 @@ public class LantebexProvDb {
   /// status is what tells the caller whether to trust the value afterwards.
   /// </summary>
   public static int Lantebex_ProvDbGetExtnParmBool(string pcName, ref int pbParm) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmBool(pcName, ref pbParm);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmBool(pcName, ref pbParm);
   }
 
   public static int Lantebex_ProvDbGetExtnParmInt(string pcName, ref int piParm) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmInt(pcName, ref piParm);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmInt(pcName, ref piParm);
   }
 
   public static int Lantebex_ProvDbGetExtnParmUint(string pcName, ref uint piParm) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmUint(pcName, ref piParm);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmUint(pcName, ref piParm);
   }
 
   /// <summary>
@@ -163,16 +159,14 @@ public class LantebexProvDb {
   /// A count above 2147483647 does not fit in the index.
   /// </summary>
   public static string Lantebex_ProvDbGetExtnParmX(string pcName, int iIndex) {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmX(pcName, iIndex);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmX(pcName, iIndex);
   }
 
   /// <summary>
   /// Returned as uint. Compare with care against the int index taken by Lantebex_ProvDbGetExtnParmX.
   /// </summary>
   public static uint Lantebex_ProvDbGetExtnParmCount(string pcName) {
-    uint returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmCount(pcName);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetExtnParmCount(pcName);
   }
 
   public static int Lantebex_ProvDbSetExtnParm(string pcName, string pcVal) {
@@ -253,28 +247,23 @@ public class LantebexProvDb {
   }
 
   public static string Lantebex_ProvDbGetSrvTmplX() {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetSrvTmplX();
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetSrvTmplX();
   }
 
   public static string Lantebex_ProvDbGetMcc() {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetMcc();
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetMcc();
   }
 
   public static string Lantebex_ProvDbGetMnc() {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetMnc();
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetMnc();
   }
 
   public static string Lantebex_ProvDbGetImei() {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetImei();
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetImei();
   }
 
   public static string Lantebex_ProvDbGetSrvType() {
-    string returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbGetSrvType();
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbGetSrvType();
   }
 
   public static int Lantebex_ProvDbSetRcsVer(uint iRcsVer) {
@@ -329,28 +318,23 @@ public class LantebexProvDb {
   }
 
   public static int Lantebex_ProvDbSetSrvTmplX(string pcSrvTmpl) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbSetSrvTmplX(pcSrvTmpl);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbSetSrvTmplX(pcSrvTmpl);
   }
 
   public static int Lantebex_ProvDbSetMcc(string pcMcc) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbSetMcc(pcMcc);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbSetMcc(pcMcc);
   }
 
   public static int Lantebex_ProvDbSetMnc(string pcMnc) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbSetMnc(pcMnc);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbSetMnc(pcMnc);
   }
 
   public static int Lantebex_ProvDbSetImei(string pcImei) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbSetImei(pcImei);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbSetImei(pcImei);
   }
 
   public static int Lantebex_ProvDbSetSrvType(string pcSrvType) {
-    int returnValue = LantebexProvDbPINVOKE.Lantebex_ProvDbSetSrvType(pcSrvType);
-    return returnValue;
+    return LantebexProvDbPINVOKE.Lantebex_ProvDbSetSrvType(pcSrvType);
   }
 
 }
